@@ -55,8 +55,7 @@ namespace Agilent.Etms.Drivers.Interfaces
             // read and write helpers.
             if(DriverDebug)
             {
-                LogInfo Debug = new LogInfo(this, Text, Type);
-                Trace.Write(Debug);
+                Trace.Write(new LogInfo(this, Text, Type));
                 Trace.WriteLine(Text);
             }
         }
@@ -66,8 +65,7 @@ namespace Agilent.Etms.Drivers.Interfaces
         /// </summary>
         public void LogInfo(LogVerbosityEnum Type, string Text, double expectedDuration_Sec)
         {
-            LogInfo Debug = new LogInfo(this, Text, Type, expectedDuration_Sec);
-            Trace.Write(Debug);
+            Trace.Write(new LogInfo(this, Text, Type, expectedDuration_Sec));
             Trace.WriteLine(Text);
         }
 
@@ -77,8 +75,7 @@ namespace Agilent.Etms.Drivers.Interfaces
         public void LogInfo(LogVerbosityEnum Type, string Text)
         {
             // The expected duration is passed as 0 for messages that are not timed.
-            LogInfo Debug = new LogInfo(this, Text, Type ,0);
-            Trace.Write(Debug);
+            Trace.Write(new LogInfo(this, Text, Type, 0));
             Trace.WriteLine(Text);
         }
 
@@ -124,7 +121,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }
 
@@ -144,7 +141,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }
 
@@ -164,7 +161,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }
 
@@ -188,7 +185,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }
 
@@ -208,7 +205,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }
 
@@ -229,7 +226,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }
 
@@ -249,7 +246,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }
 
@@ -271,7 +268,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }  // Write Device Catch
 
@@ -291,7 +288,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 // Log Exception before passing it on.
                 funcResults = Errors.DirectIOWriteDeviceError;
                 LogDebugInfo(LogVerbosityEnum.ERROR, createLogMessage(
-                    "Exception Caught: " + excpt.Message.ToString()));
+                    "Exception Caught: " + excpt.Message));
                 throw excpt;  // Pass Exception to next handler.
             }  // Write Device Catch
 
