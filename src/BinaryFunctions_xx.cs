@@ -36,20 +36,17 @@ namespace Agilent.Etms.Drivers.Interfaces
         public bool BitState(int bitWeightedValue, int bitPosition)
         {
             int[] masks = new int[NumberOfBits];
-            bool funcResults = false;
             BitVector32 binaryValue = new BitVector32(bitWeightedValue);
 
             // The first mask selects bit 0, and each later mask is the previous one shifted left
             // by one, so masks[n] == 1 << n.
             masks[0] = BitVector32.CreateMask();
-            for (int result = 1; result <= masks.Length - 1; result++)
+            for (int bit = 1; bit <= masks.Length - 1; bit++)
             {
-                masks[result] = BitVector32.CreateMask(masks[result - 1]);
+                masks[bit] = BitVector32.CreateMask(masks[bit - 1]);
             }
-            if (binaryValue[masks[bitPosition]] == true)
-                funcResults = true;
 
-           return funcResults;
+            return binaryValue[masks[bitPosition]];
         }
 
 
